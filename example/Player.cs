@@ -5,11 +5,11 @@ public static class Player
 {
 	public static void Main()
 	{
-		Play(new AdMob_About(), null);
-		Play(new Sample(), null);
+		Play(new AdMob_About());
+		Play(new Sample());
 		for (int second = 0; second < 24; second++)
 		{
-			Tick(1);
+			Tick();
 		}
 		GameObject link = new GameObject();
 		Play(new InternetWalker { button = link, url_name = "https://example.org" }, link);
@@ -21,7 +21,7 @@ public static class Player
 		Play(new SceneWalker { button = mainScene, Lname = "Menu", isMainScene = true }, mainScene);
 	}
 
-	static void Play(MonoBehaviour script, GameObject button)
+	static void Play(MonoBehaviour script, GameObject button = null)
 	{
 		script.SendMessage("Start");
 		if (button != null)
@@ -33,9 +33,9 @@ public static class Player
 		Input.keyDown = KeyCode.None;
 	}
 
-	static void Tick(float seconds)
+	static void Tick()
 	{
-		MonoBehaviour.gameTime += seconds;
+		MonoBehaviour.gameTime += 1;
 		foreach (var call in MonoBehaviour.pending.FindAll(waiting => waiting.due <= MonoBehaviour.gameTime))
 		{
 			MonoBehaviour.pending.Remove(call);
