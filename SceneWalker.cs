@@ -25,8 +25,7 @@ public class SceneWalker : MonoBehaviour
         }else
         {
             // Lname must parse as an integer, e.g. "2"; otherwise int.Parse throws.
-            int NameLevel = int.Parse(Lname);
-            Application.LoadLevel(NameLevel);
+            Application.LoadLevel(int.Parse(Lname));
         }
     }
     // Update is called once per frame
@@ -45,8 +44,7 @@ public class SceneWalker : MonoBehaviour
             }
             else
             {
-                int BackLevel = int.Parse(Bname);
-                Application.LoadLevel(BackLevel);
+                Application.LoadLevel(int.Parse(Bname));
             }
         }
     }
